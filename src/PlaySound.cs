@@ -1,0 +1,16 @@
+[System.Serializable]
+public class PlaySound : UnityEngine.MonoBehaviour
+{
+    public PlaySound()
+    {
+        samplesPerSecond = 44100;
+    }
+    public virtual void PlayCompleteSound(object delay)
+    {
+        // Needs an AudioSource on this object.
+        UnityEngine.AudioSource tempAudioSource = (UnityEngine.AudioSource)((UnityEngine.Component)this).GetComponent(typeof(UnityEngine.AudioSource));
+        // Delay text is seconds: "0.5" times 44100 gives a 22050-sample delay.
+        tempAudioSource.Play((ulong)(float.Parse(((string)Boo.Lang.Runtime.RuntimeServices.Coerce(delay, typeof(string))))*samplesPerSecond));
+    }
+    public int samplesPerSecond;
+}
