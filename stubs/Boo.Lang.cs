@@ -1,0 +1,10 @@
+// Stand-in for Boo's runtime: only what src/ calls.
+namespace Boo.Lang.Runtime;
+
+public static class RuntimeServices
+{
+    public static object Coerce(object value, System.Type toType)
+    {
+        return System.Convert.ChangeType(value, toType);
+    }
+}
