@@ -10,7 +10,7 @@ public class PlaySound : UnityEngine.MonoBehaviour
         // Needs an AudioSource on this object.
         UnityEngine.AudioSource tempAudioSource = (UnityEngine.AudioSource)((UnityEngine.Component)this).GetComponent(typeof(UnityEngine.AudioSource));
         // Delay text is seconds: "0.5" times 44100 gives a 22050-sample delay.
-        tempAudioSource.Play((ulong)(float.Parse(((string)Boo.Lang.Runtime.RuntimeServices.Coerce(delay, typeof(string))))*samplesPerSecond));
+        tempAudioSource.Play((ulong)(float.Parse(((string)Boo.Lang.Runtime.RuntimeServices.Coerce(delay, typeof(string))), System.Globalization.CultureInfo.InvariantCulture)*samplesPerSecond));
     }
     public int samplesPerSecond;
 }

@@ -1,4 +1,4 @@
-// Stand-in for Boo's runtime: only what src/ calls.
+// Stand-in for Boo's runtime.
 namespace Boo.Lang.Runtime;
 
 public static class RuntimeServices

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what this project calls.
+// Stand-in for the Unity engine.
 namespace UnityEngine;
 
 public class GameObject : System.Collections.Generic.List<Component>
