@@ -8,9 +8,8 @@ public class PlaySound : UnityEngine.MonoBehaviour
     public virtual void PlayCompleteSound(object delay)
     {
         // Needs an AudioSource on this object.
-        UnityEngine.AudioSource tempAudioSource = (UnityEngine.AudioSource)GetComponent(typeof(UnityEngine.AudioSource));
         // Delay text is seconds: "0.5" times 44100 gives a 22050-sample delay.
-        tempAudioSource.Play((ulong)(float.Parse(((string)Boo.Lang.Runtime.RuntimeServices.Coerce(delay, typeof(string))), System.Globalization.CultureInfo.InvariantCulture)*samplesPerSecond));
+        ((UnityEngine.AudioSource)GetComponent(typeof(UnityEngine.AudioSource))).Play((ulong)(float.Parse(((string)Boo.Lang.Runtime.RuntimeServices.Coerce(delay, typeof(string))), System.Globalization.CultureInfo.InvariantCulture)*samplesPerSecond));
     }
     public int samplesPerSecond;
 }
